@@ -18,8 +18,7 @@ public class ChangeWeapons: MonoBehaviour
 	/// </summary>
 	public virtual void SelectWeapon (int index)
 	{
-		int i;
-		for(i = 0; i < weapons.Length; ++i)
+		for (int i = 0; i < weapons.Length; ++i)
 		{
 			weapons[i].SetActive(false);
 		}
